@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Web;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
