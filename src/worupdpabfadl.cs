@@ -293,9 +293,7 @@ namespace worupdpa_
 			try
 			{				
 				
-				// Returns the boxed value true for every context name, while the GetContextValue
-				// hooks below return null.
-				return true;
+				return null;
 			}
 			catch(Exception ex)
 			{

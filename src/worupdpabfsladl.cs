@@ -229,16 +229,14 @@ namespace worupdpa_
         }
 
         /// <summary>
-        /// The base GetContextValue returns true for every name, while the _Start, _End and
-        /// _ErrHdlr hooks below return null.
+        /// The base GetContextValue returns null for every name, as do the _Start, _End and
+        /// _ErrHdlr hooks below.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // This returns the boxed value true for every context name. Any caller that casts
-                // the result to another type will fail the cast.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1020,8 +1018,7 @@ namespace worupdpa_
         }
 
         /// <summary>
-        /// The GetContextValue hooks return null for every name, which differs from the base
-        /// method's true.
+        /// The GetContextValue hooks return null for every name, as the base method does.
         /// </summary>
         public  object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {

@@ -211,7 +211,7 @@ namespace worupdpa_
         }
         
         /// <summary>
-        /// The value is discarded, and a later GetContextValue still returns true.
+        /// The value is discarded, and a later GetContextValue still returns null.
         /// </summary>
         public void SetContextValue(string sContextName, object sContextValue)
         {
@@ -235,10 +235,7 @@ namespace worupdpa_
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            // This return sits after the try/catch, so the method always yields a boxed true,
-            // whatever sContextName is. The GetContextValue_Start, _End and _ErrHdlr hooks return
-            // null instead.
-            return (true);
+            return (null);
         }
 
         // Construct

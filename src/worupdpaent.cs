@@ -372,8 +372,7 @@ namespace worupdpa_
 				throw new Exception(exc.Message,exc);
 			}
 
-			// The default context value returned is the boxed bool true, not null.
-			return true;
+			return null;
 		}
 
 		#endregion

@@ -315,10 +315,7 @@ namespace worupdpa_
             #region GetContextValue
             try
             {
-                // This returns boxed true for every context name. The GetContextValue_Start, _End
-                // and _ErrHdlr hooks return null instead, so a caller sees different results
-                // depending on which entry point it uses.
-                return true;
+                return null;
             }
             catch (Exception x)
             {

@@ -242,10 +242,7 @@ namespace worupdpa_
 		{
 			try
 			{
-				// Returns the boxed value true for any context name. GetContextValue_Start, _End
-				// and _ErrHdlr return null instead, so the interface method and its hooks do not
-				// agree on a default.
-				return true;
+				return null;
 			}
 			catch(Exception e)
 			{

@@ -262,10 +262,7 @@ namespace worupdpa_
 		{
 			try
 			{
-				// The interface-level context lookup returns the boxed value true, while the
-				// GetContextValue_* stage hooks return null. Callers of the two get different
-				// defaults.
-				return true; 
+				return null; 
 			}
 			catch(System.Exception exx)
 			{

@@ -202,12 +202,12 @@ public class HookTests
 		string key = "mode";
 		object value = "edit";
 		Exception e = new Exception("x");
-		Assert.Equal(true, context.GetContextValue(key));
+		Assert.Null(context.GetContextValue(key));
 		hook.SetContextValue_Start(ref key, ref value, ref ht);
 		context.SetContextValue(key, value);
 		hook.SetContextValue_End(ref key, ref value, ref ht);
 		hook.SetContextValue_ErrHdlr(ref key, ref value, ref ht, ref e);
-		Assert.Equal(true, context.GetContextValue(key));
+		Assert.Null(context.GetContextValue(key));
 		Assert.Null(hook.GetContextValue_Start(ref key, ref ht));
 		Assert.Null(hook.GetContextValue_End(ref key, ref ht));
 		Assert.Null(hook.GetContextValue_ErrHdlr(ref key, ref ht, ref e));
