@@ -1308,8 +1308,7 @@ namespace worupdpa_
 					"\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			// Null is the default context value these callouts return, unlike GetContextValue,
-			// which returns true.
+			// Null is the default context value these callouts return, as GetContextValue does.
 			return null;
 		}
 

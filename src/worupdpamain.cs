@@ -1347,8 +1347,7 @@ namespace worupdpa_
             #region GetContextValue_Start
             try
             {
-                // null is returned for every context name, which differs from GetContextValue
-                // returning true.
+                // null is returned for every context name, as GetContextValue also returns.
                 return null;
             }
             catch (Exception x)
