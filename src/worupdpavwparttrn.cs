@@ -12,11 +12,9 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl;
-				oControl=null;
 				
 				// Null is the neutral result when no control is supplied.
-				return oControl;
+				return null;
 
 			}
 			#region WebCallout INITIALIZECONTROLS
@@ -83,11 +81,7 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable oVariable;
-				oVariable=null;
-
-				// The doubled semicolon is an empty statement and has no effect.
-				return oVariable;;
+				return null;
 			}
 			#region WebCallout INITIALIZECONTROLS
 			catch (System.Exception exx)
@@ -522,10 +516,8 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl;
-				oControl=null;
 				// A null control is the neutral result for this stage.
-				return oControl;
+				return null;
 			}
 			#region WebCallout INITIALIZECONTROLS
 			catch (System.Exception exx)
@@ -540,9 +532,7 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl;
-				oControl=null;
-				return oControl;
+				return null;
 			}
 			#region WebCallout INITIALIZECONTROLS
 			catch (System.Exception exx)
@@ -557,9 +547,7 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl;
-				oControl=null;
-				return oControl;
+				return null;
 			}
 			#region WebCallout INITIALIZECONTROLS
 			catch (System.Exception exx1)
@@ -734,12 +722,8 @@ namespace worupdpa_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable oVariable;
-				oVariable=null;
-
-				// Null is the neutral result when no global variable is supplied, and the doubled
-				// semicolon here has no effect either.
-				return oVariable;;
+				// Null is the neutral result when no global variable is supplied.
+				return null;
 			}
 			#region WebCallout INITIALIZECONTROLS
 			catch (System.Exception exx)
