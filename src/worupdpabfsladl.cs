@@ -1289,11 +1289,11 @@ namespace worupdpa_
                 // This depends on an HTTP request with a session that holds "SessionManager".
                 // Without one, the cast or this call throws, and the catch below drops the message
                 // without a trace.
-                IMessage IMsgx = ISSMgr.GetMessageObject();
+                IMessage IMsg = ISSMgr.GetMessageObject();
                 // The number, message and method label go in as given, with an empty string in the
                 // fourth slot and "5" in the last. Every call in this class passes an "ILBO00nn"
                 // code with the label, so the same hook stage always logs under the same number.
-                IMsgx.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)
             {
